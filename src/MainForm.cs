@@ -102,6 +102,7 @@ namespace bbtimer
                 NotifyIcon1.ShowBalloonTip(30, "ブルーベリー タイマー", "作業時間のカウントを開始しました。", ToolTipIcon.Info);
                 _startTime = DateAndTime.Now;
                 Timer1.Enabled = true;
+                ToolStripMenuItem2.Text = "[作業中]";
             }
             else if (Interaction.MsgBox("休憩中に変更してもよろしいですか？", MsgBoxStyle.OkCancel | MsgBoxStyle.Question, "ブルーベリー タイマー") == MsgBoxResult.Ok)
             {

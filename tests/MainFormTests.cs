@@ -77,6 +77,19 @@ namespace bbtimer.Tests
         }
 
         [Fact]
+        public void StatusMenuOnBreakResumesCounting()
+        {
+            MySettingsProperty.Settings.Interval = 0;
+            using (var form = Start())
+            {
+                Tick(form);
+                form.ToolStripMenuItem2.PerformClick();
+                Assert.True(form.Timer1.Enabled);
+                Assert.Equal("[作業中]", form.ToolStripMenuItem2.Text);
+            }
+        }
+
+        [Fact]
         public void SettingsMenuShowsFormAndSaveStoresFieldsAndHides()
         {
             using (var form = Start())

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
 
 namespace bbtimer.My
@@ -15,7 +14,6 @@ namespace bbtimer.My
 
         public MyApplication() : base(AuthenticationMode.Windows)
         {
-            IsSingleInstance = false;
             EnableVisualStyles = true;
             SaveMySettingsOnExit = true;
             ShutdownStyle = ShutdownMode.AfterMainFormCloses;

@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System;
-using System.Collections;
 using System.Diagnostics;
 using System.Windows.Forms;
 
@@ -10,19 +9,15 @@ namespace bbtimer
     public partial class MainForm
     {
         [DebuggerNonUserCode()]
-        public MainForm() : base()
+        public MainForm()
         {
             FormClosing += Form1_FormClosing;
             Load += Form1_Load;
-            lock (__ENCList)
-                __ENCList.Add(new WeakReference(this));
-
 
             // この呼び出しは、Windows フォーム デザイナーで必要です。
             InitializeComponent();
         }
 
-        private static readonly ArrayList __ENCList = new ArrayList();
         private bool _flgCanClose;
         private DateTime _startTime;
 

@@ -22,7 +22,7 @@ namespace bbtimer
 
             private static bool addedHandler;
 
-            private static readonly object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+            private static readonly object addedHandlerLockObject = new object();
 
             [DebuggerNonUserCode()] 
             [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -35,7 +35,7 @@ namespace bbtimer
             }
 
             [DebuggerNonUserCode()]
-            public MySettings() : base()
+            public MySettings()
             {
             }
 
@@ -45,9 +45,7 @@ namespace bbtimer
                 {
                     if (!addedHandler)
                     {
-                        object addedHandlerLockObjectTemp = addedHandlerLockObject;
-                        ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObjectTemp);
-                        lock (addedHandlerLockObjectTemp)
+                        lock (addedHandlerLockObject)
                         {
                             if (!addedHandler)
                             {

@@ -29,8 +29,7 @@ namespace bbtimer.My.Resources
             {
                 if (ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new ResourceManager("bbtimer.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new ResourceManager("bbtimer.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }

@@ -11,8 +11,8 @@ namespace bbtimer
         [DebuggerNonUserCode()]
         public MainForm()
         {
-            FormClosing += Form1_FormClosing;
-            Load += Form1_Load;
+            FormClosing += MainForm_FormClosing;
+            Load += MainForm_Load;
 
             // この呼び出しは、Windows フォーム デザイナーで必要です。
             InitializeComponent();
@@ -23,7 +23,7 @@ namespace bbtimer
 
         // フォームを閉じるときには、フォームを閉じて
         // タスク トレイには表示しないようにします。
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing & !Environment.HasShutdownStarted & !_flgCanClose)
             {
@@ -33,7 +33,7 @@ namespace bbtimer
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             // カウント開始
             _startTime = DateAndTime.Now;

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System;
 using System.Diagnostics;
@@ -25,7 +24,7 @@ namespace bbtimer
         // タスク トレイには表示しないようにします。
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing & !Environment.HasShutdownStarted & !_flgCanClose)
+            if (e.CloseReason == CloseReason.UserClosing && !Environment.HasShutdownStarted && !_flgCanClose)
             {
                 e.Cancel = true;
                 Visible = false;
@@ -50,7 +49,7 @@ namespace bbtimer
 
         private void NotifyIcon1_MouseClick(object sender, MouseEventArgs e)
         {
-            if (Timer1.Enabled & e.Button == MouseButtons.Left)
+            if (Timer1.Enabled && e.Button == MouseButtons.Left)
             {
                 NotifyIcon1.ShowBalloonTip(10, "ブルーベリー タイマー", "作業を開始してから、" + Math.Floor(DateAndTime.Now.Subtract(_startTime).TotalMinutes).ToString() + "分が経過しました", ToolTipIcon.Info);
             }
@@ -58,7 +57,7 @@ namespace bbtimer
 
         private void NotifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (Timer1.Enabled == false)
+            if (!Timer1.Enabled)
             {
                 NotifyIcon1.ShowBalloonTip(30, "ブルーベリー タイマー", "作業時間のカウントを開始しました。", ToolTipIcon.Info);
                 _startTime = DateAndTime.Now;
